@@ -1,0 +1,136 @@
+using System;
+using System.Drawing;
+using System.IO;
+using System.Linq;
+using System.Windows.Forms;
+using Xunit;
+
+namespace PixelCounter.Tests
+{
+    public class Form1Tests
+    {
+        // Clicks a button of the form that opens a modal dialog, and hands the dialog to
+        // onDialog as soon as it shows, from a timer started before the click.
+        static void ClickThroughDialog(Form main, string buttonName, Action<Form> onDialog)
+        {
+            var timer = new Timer { Interval = 100 };
+            timer.Tick += (s, e) =>
+            {
+                Form dialog = Application.OpenForms.Cast<Form>().ToList().FirstOrDefault(f => f != main && f.Visible);
+                if (dialog == null) return;
+                timer.Stop();
+                onDialog(dialog);
+            };
+            timer.Start();
+            ((Button)main.Controls[buttonName]).PerformClick();
+            timer.Dispose();
+        }
+
+        static Control Find(Control parent, Func<Control, bool> match)
+        {
+            foreach (Control child in parent.Controls)
+            {
+                Control found = match(child) ? child : Find(child, match);
+                if (found != null) return found;
+            }
+            return null;
+        }
+
+        static void ClickButton(Form dialog, string text)
+        {
+            ((Button)Find(dialog, c => c is Button && c.Text == text)).PerformClick();
+        }
+
+        static string SavePicture(params Color[] pixels)
+        {
+            string path = Path.Combine(Path.GetTempPath(), Guid.NewGuid() + ".png");
+            using (var bmp = new Bitmap(pixels.Length, 1))
+            {
+                for (int x = 0; x < pixels.Length; x++) bmp.SetPixel(x, 0, pixels[x]);
+                bmp.Save(path, System.Drawing.Imaging.ImageFormat.Png);
+            }
+            return path;
+        }
+
+        [Fact]
+        public void MainOpensThePixelCounterWindow()
+        {
+            string title = null;
+            var timer = new Timer { Interval = 200 };
+            timer.Tick += (s, e) =>
+            {
+                Form form = Application.OpenForms.Cast<Form>().FirstOrDefault();
+                if (form == null) return;
+                timer.Stop();
+                title = form.Text;
+                form.Close();
+            };
+            timer.Start();
+            typeof(Form1).Assembly.EntryPoint.Invoke(null, null);
+            timer.Dispose();
+            Assert.Equal("Pixel Counter", title);
+        }
+
+        [Fact]
+        public void ChoosePictureFillsPathAndPicture()
+        {
+            string path = SavePicture(Color.Red, Color.Lime, Color.Blue);
+            using (var form = new Form1())
+            {
+                form.Show();
+                ClickThroughDialog(form, "btnChoosePic", dialog =>
+                {
+                    Find(dialog, c => c is ComboBox && c.Text == "openFileDialog1").Text = path;
+                    ClickButton(dialog, "Open");
+                });
+                Assert.Equal(path, form.Controls["txtPicturePath"].Text);
+                Assert.Equal(new Size(3, 1), ((PictureBox)form.Controls["pbxPicture"]).Image.Size);
+            }
+        }
+
+        [Fact]
+        public void EachColourButtonSetsOnlyItsOwnSwatchAndCancelKeepsIt()
+        {
+            using (var form = new Form1())
+            {
+                form.Show();
+                Func<string, Color> swatch = name => form.Controls[name].BackColor;
+
+                ClickThroughDialog(form, "btnChooseColour", dialog => ClickButton(dialog, "Cancel"));
+                Assert.Equal(Color.Red, swatch("pbxColour"));
+
+                // The colour dialogs open on black, so OK turns a swatch black.
+                ClickThroughDialog(form, "btnChooseColour", dialog => ClickButton(dialog, "OK"));
+                Assert.Equal(Color.Black.ToArgb(), swatch("pbxColour").ToArgb());
+                Assert.Equal(Color.Lime, swatch("pbxColour2"));
+
+                ClickThroughDialog(form, "btnColour2", dialog => ClickButton(dialog, "OK"));
+                Assert.Equal(Color.Black.ToArgb(), swatch("pbxColour2").ToArgb());
+                Assert.Equal(Color.Blue, swatch("pbxColour3"));
+
+                ClickThroughDialog(form, "btnColour3", dialog => ClickButton(dialog, "OK"));
+                Assert.Equal(Color.Black.ToArgb(), swatch("pbxColour3").ToArgb());
+            }
+        }
+
+        [Fact]
+        public void GoCountsEachSwatchWithinTheVariance()
+        {
+            // With variance 10: the first pixel is exactly 10 off red in red and in green, the
+            // second 11 above lime in red, the third 11 below blue in blue.
+            string path = SavePicture(Color.FromArgb(245, 10, 0), Color.FromArgb(11, 245, 0), Color.FromArgb(0, 0, 244));
+            using (var form = new Form1())
+            {
+                form.Show();
+                form.Controls["txtPicturePath"].Text = path;
+                ((NumericUpDown)form.Controls["nudVariance"]).Value = 10;
+                ((Button)form.Controls["btnGo"]).PerformClick();
+                Assert.Equal(
+                    "Colour 1: Counted 1 pixels of 3 (33.333333333333333333333333330%)\r\n" +
+                    "Colour 2: Counted 0 pixels of 3 (0%)\r\n" +
+                    "Colour 3: Counted 0 pixels of 3 (0%)\r\n",
+                    form.Controls["txtColourCountOutput"].Text);
+            }
+        }
+    }
+}
