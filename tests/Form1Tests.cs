@@ -9,21 +9,26 @@ namespace PixelCounter.Tests
 {
     public class Form1Tests
     {
-        // Clicks a button of the form that opens a modal dialog, and hands the dialog to
-        // onDialog as soon as it shows, from a timer started before the click.
-        static void ClickThroughDialog(Form main, string buttonName, Action<Form> onDialog)
+        // Runs onForm on the first open form that matches, from a timer started before run, so
+        // a modal dialog or message loop that run starts can be driven and closed.
+        static void WhenFormShows(Func<Form, bool> match, Action<Form> onForm, Action run)
         {
             var timer = new Timer { Interval = 100 };
             timer.Tick += (s, e) =>
             {
-                Form dialog = Application.OpenForms.Cast<Form>().ToList().FirstOrDefault(f => f != main && f.Visible);
-                if (dialog == null) return;
+                Form form = Application.OpenForms.Cast<Form>().ToList().FirstOrDefault(match);
+                if (form == null) return;
                 timer.Stop();
-                onDialog(dialog);
+                onForm(form);
             };
             timer.Start();
-            ((Button)main.Controls[buttonName]).PerformClick();
+            run();
             timer.Dispose();
+        }
+
+        static void ClickThroughDialog(Form main, string buttonName, Action<Form> onDialog)
+        {
+            WhenFormShows(f => f != main && f.Visible, onDialog, ((Button)main.Controls[buttonName]).PerformClick);
         }
 
         static Control Find(Control parent, Func<Control, bool> match)
@@ -56,18 +61,8 @@ namespace PixelCounter.Tests
         public void MainOpensThePixelCounterWindow()
         {
             string title = null;
-            var timer = new Timer { Interval = 200 };
-            timer.Tick += (s, e) =>
-            {
-                Form form = Application.OpenForms.Cast<Form>().FirstOrDefault();
-                if (form == null) return;
-                timer.Stop();
-                title = form.Text;
-                form.Close();
-            };
-            timer.Start();
-            typeof(Form1).Assembly.EntryPoint.Invoke(null, null);
-            timer.Dispose();
+            WhenFormShows(f => true, form => { title = form.Text; form.Close(); },
+                () => typeof(Form1).Assembly.EntryPoint.Invoke(null, null));
             Assert.Equal("Pixel Counter", title);
         }
 
