@@ -49,12 +49,15 @@ namespace PixelCounter
                 {
                     // Each pixel takes three bytes starting at x * 3 within its row, and rows
                     // begin stride bytes apart, so any padding at a row's end is skipped.
-                    redValues[counter] = rgbValues[y * stride + x * 3];
-                    blueValues[counter] = rgbValues[y * stride + x * 3 + 1];
-                    greenValues[counter++] = rgbValues[y * stride + x * 3 + 2];
+                    // Format24bppRgb stores them blue, green, red.
+                    redValues[counter] = rgbValues[y * stride + x * 3 + 2];
+                    blueValues[counter] = rgbValues[y * stride + x * 3];
+                    greenValues[counter++] = rgbValues[y * stride + x * 3 + 1];
 
                 }
             }
+            bmap.UnlockBits(bmapData);
+            bmap.Dispose();
         }
 
         /// <summary>
@@ -88,6 +91,7 @@ namespace PixelCounter
                     colourCountPossible++;
                 }
             }
+            bmap.Dispose();
 
             // Decimal division keeps the fraction, so 1 match of 3 reports 33.33...% rather than
             // 0.
