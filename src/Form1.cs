@@ -137,7 +137,16 @@ namespace PixelCounter
             if (r == DialogResult.OK)
             {
                 txtPicturePath.Text = openFileDialog1.FileName;
-                pbxPicture.Image = new Bitmap(openFileDialog1.FileName);
+                Image oldPicture = pbxPicture.Image;
+                try
+                {
+                    pbxPicture.Image = new Bitmap(openFileDialog1.FileName);
+                    if (oldPicture != null) oldPicture.Dispose();
+                }
+                catch (ArgumentException)
+                {
+                    MessageBox.Show("Could not open the picture " + openFileDialog1.FileName, Text);
+                }
             }
         }
 
@@ -147,13 +156,21 @@ namespace PixelCounter
             // DoEvents lets the box repaint before each count blocks the UI thread, so results
             // show one at a time.
             Application.DoEvents();
-            // This line replaces the old text and the next two append to it.
-            txtColourCountOutput.Text = "Colour 1: " + SomeOtherMethod(txtPicturePath.Text, pbxColour.BackColor) + "\r\n";
-            Application.DoEvents();
-            txtColourCountOutput.Text += "Colour 2: " + SomeOtherMethod(txtPicturePath.Text, pbxColour2.BackColor) + "\r\n";
-            Application.DoEvents();
-            txtColourCountOutput.Text += "Colour 3: " + SomeOtherMethod(txtPicturePath.Text, pbxColour3.BackColor) + "\r\n";
-            Application.DoEvents();
+            try
+            {
+                // This line replaces the old text and the next two append to it.
+                txtColourCountOutput.Text = "Colour 1: " + SomeOtherMethod(txtPicturePath.Text, pbxColour.BackColor) + "\r\n";
+                Application.DoEvents();
+                txtColourCountOutput.Text += "Colour 2: " + SomeOtherMethod(txtPicturePath.Text, pbxColour2.BackColor) + "\r\n";
+                Application.DoEvents();
+                txtColourCountOutput.Text += "Colour 3: " + SomeOtherMethod(txtPicturePath.Text, pbxColour3.BackColor) + "\r\n";
+                Application.DoEvents();
+            }
+            catch (ArgumentException)
+            {
+                // new Bitmap throws this for an empty or missing path or a file that is no picture.
+                MessageBox.Show("Could not open the picture " + txtPicturePath.Text, Text);
+            }
         }
     }
 }

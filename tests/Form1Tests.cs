@@ -22,8 +22,8 @@ namespace PixelCounter.Tests
                 onForm(form);
             };
             timer.Start();
-            run();
-            timer.Dispose();
+            try { run(); }
+            finally { timer.Dispose(); }
         }
 
         static void ClickThroughDialog(Form main, string buttonName, Action<Form> onDialog)
@@ -46,9 +46,20 @@ namespace PixelCounter.Tests
             ((Button)Find(dialog, c => c is Button && c.Text == text)).PerformClick();
         }
 
+        // Types file into the file dialog's name box, which shows shown, and clicks Open.
+        static Action<Form> OpenInDialog(string shown, string file)
+        {
+            return dialog =>
+            {
+                Find(dialog, c => c is ComboBox && c.Text == shown).Text = file;
+                ClickButton(dialog, "Open");
+            };
+        }
+
         static string SavePicture(params Color[] pixels)
         {
-            string path = Path.Combine(Path.GetTempPath(), Guid.NewGuid() + ".png");
+            // A folder of its own for each picture, so that no file dialog lists the others.
+            string path = Path.Combine(Directory.CreateDirectory(Path.Combine(Path.GetTempPath(), Guid.NewGuid().ToString())).FullName, "picture.png");
             using (var bmp = new Bitmap(pixels.Length, 1))
             {
                 for (int x = 0; x < pixels.Length; x++) bmp.SetPixel(x, 0, pixels[x]);
@@ -73,12 +84,20 @@ namespace PixelCounter.Tests
             using (var form = new Form1())
             {
                 form.Show();
-                ClickThroughDialog(form, "btnChoosePic", dialog =>
-                {
-                    Find(dialog, c => c is ComboBox && c.Text == "openFileDialog1").Text = path;
-                    ClickButton(dialog, "Open");
-                });
+                ClickThroughDialog(form, "btnChoosePic", OpenInDialog("openFileDialog1", path));
                 Assert.Equal(path, form.Controls["txtPicturePath"].Text);
+                Assert.Equal(new Size(3, 1), ((PictureBox)form.Controls["pbxPicture"]).Image.Size);
+
+                // A file that is no picture is told in a message box and the old picture stays. The
+                // dialog opens on the picture's folder: with no picture there it makes no thumbnails,
+                // which can hang Mono's dialog when Open is clicked.
+                File.Delete(path);
+                string notPicture = Path.ChangeExtension(path, ".txt");
+                File.WriteAllText(notPicture, "not a picture");
+                string message = null;
+                WhenFormShows(f => f != form && f.Text == form.Text, box => { message = box.Text; ClickButton(box, "OK"); },
+                    () => ClickThroughDialog(form, "btnChoosePic", OpenInDialog(Path.GetFileName(path), notPicture)));
+                Assert.Equal(form.Text, message);
                 Assert.Equal(new Size(3, 1), ((PictureBox)form.Controls["pbxPicture"]).Image.Size);
             }
         }
@@ -117,6 +136,13 @@ namespace PixelCounter.Tests
             using (var form = new Form1())
             {
                 form.Show();
+                // With no picture chosen, Go tells so in a message box and counts nothing.
+                bool told = false;
+                WhenFormShows(f => f != form && f.Visible, box => { told = true; ClickButton(box, "OK"); },
+                    ((Button)form.Controls["btnGo"]).PerformClick);
+                Assert.True(told);
+                Assert.Equal("", form.Controls["txtColourCountOutput"].Text);
+
                 form.Controls["txtPicturePath"].Text = path;
                 ((NumericUpDown)form.Controls["nudVariance"]).Value = 10;
                 ((Button)form.Controls["btnGo"]).PerformClick();
