@@ -138,8 +138,7 @@ namespace PixelCounter.Tests
                 form.Show();
                 // With no picture chosen, Go tells so in a message box and counts nothing.
                 bool told = false;
-                WhenFormShows(f => f != form && f.Visible, box => { told = true; ClickButton(box, "OK"); },
-                    ((Button)form.Controls["btnGo"]).PerformClick);
+                ClickThroughDialog(form, "btnGo", box => { told = true; ClickButton(box, "OK"); });
                 Assert.True(told);
                 Assert.Equal("", form.Controls["txtColourCountOutput"].Text);
 
