@@ -16,7 +16,7 @@ namespace PixelCounter
         /// <param name="imgPath">The full path to the image.</param>
         /// <param name="compareColor">The colour we're looking for.</param>
         
-        private void SomeMethod(string imgPath, Color compareColor)
+        private void SplitColourChannels(string imgPath, Color compareColor)
         {
             Bitmap bmap = new Bitmap(imgPath);
             Rectangle rect = new Rectangle(0, 0, bmap.Width, bmap.Height);
@@ -67,7 +67,7 @@ namespace PixelCounter
         /// <param name="imgPath">The full path to the image.</param>
         /// <param name="compareColor">The colour we're looking for.</param>
         /// <returns>Count of matching pixels, total pixels and percentage</returns>
-        private string SomeOtherMethod(string imgPath, Color compareColor)
+        private string CountMatchingPixels(string imgPath, Color compareColor)
         {
             // The image is loaded from the path again on every call, once per colour.
             Bitmap bmap = new Bitmap(imgPath);
@@ -159,11 +159,11 @@ namespace PixelCounter
             try
             {
                 // This line replaces the old text and the next two append to it.
-                txtColourCountOutput.Text = "Colour 1: " + SomeOtherMethod(txtPicturePath.Text, pbxColour.BackColor) + "\r\n";
+                txtColourCountOutput.Text = "Colour 1: " + CountMatchingPixels(txtPicturePath.Text, pbxColour.BackColor) + "\r\n";
                 Application.DoEvents();
-                txtColourCountOutput.Text += "Colour 2: " + SomeOtherMethod(txtPicturePath.Text, pbxColour2.BackColor) + "\r\n";
+                txtColourCountOutput.Text += "Colour 2: " + CountMatchingPixels(txtPicturePath.Text, pbxColour2.BackColor) + "\r\n";
                 Application.DoEvents();
-                txtColourCountOutput.Text += "Colour 3: " + SomeOtherMethod(txtPicturePath.Text, pbxColour3.BackColor) + "\r\n";
+                txtColourCountOutput.Text += "Colour 3: " + CountMatchingPixels(txtPicturePath.Text, pbxColour3.BackColor) + "\r\n";
                 Application.DoEvents();
             }
             catch (ArgumentException)
