@@ -93,8 +93,7 @@ namespace PixelCounter
             }
             bmap.Dispose();
 
-            // Decimal division keeps the fraction, so 1 match of 3 reports 33.33...% rather than
-            // 0.
+            // Decimal division keeps the fraction, so 1 match of 3 reports 33.33...% rather than 0.
             decimal percentage = ((Convert.ToDecimal(colourCountMatches) / Convert.ToDecimal(colourCountPossible)) * 100);
             return "Counted " + colourCountMatches + " pixels of " + colourCountPossible + " (" + percentage + "%)";
         }
